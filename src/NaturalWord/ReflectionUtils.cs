@@ -1,0 +1,9 @@
+namespace NaturalWord
+{
+    /// <summary>
+    /// This class has no members.
+    /// </summary>
+    class ReflectionUtils
+    {
+    }
+}
