@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Web;
 using System.Windows.Forms;
+using Word = Microsoft.Office.Interop.Word;
 
 internal partial class Module1 {
 

@@ -3,6 +3,7 @@ using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Threading;
 using NaturalWord;
+using Word = Microsoft.Office.Interop.Word;
 
 internal unsafe partial class Module1
 {

@@ -7,6 +7,7 @@ using boost;
 using std;
 using stlpx_std;
 using ELSATRO;
+using KESNS;
 using NaturalWord;
 internal unsafe partial class Module1
 {
@@ -93,7 +94,7 @@ internal unsafe partial class Module1
     /// pairs with. Only pointers obtained from the matching allocation entry point below may be
     /// passed here; mixing in memory from another allocator corrupts the heap.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void delete(void* p0);
@@ -101,7 +102,7 @@ internal unsafe partial class Module1
     /// The argument is a size in bytes, held as a 32-bit unsigned value. Memory from this call must
     /// be released through the matching delete entry point, never through Marshal or another heap.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void* @new(uint p0);
@@ -116,7 +117,7 @@ internal unsafe partial class Module1
     /// stack. The exception pointer must therefore stay first, and it must point to a live,
     /// constructed object.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fec(exception* p0);
@@ -124,7 +125,7 @@ internal unsafe partial class Module1
     /// This overload takes another exception object as its second argument. In both overloads, p0
     /// is the object being acted on and is passed as this.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern exception* fed(exception* p0, exception* p1);
@@ -133,7 +134,7 @@ internal unsafe partial class Module1
     /// exception object. The ThisCall convention requires that p0 stays the object receiving the
     /// call.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern exception* fed(exception* p0, sbyte** p1, int p2);
@@ -142,7 +143,7 @@ internal unsafe partial class Module1
     /// not return normally. Any code written after a call to it is reached only through a handler.
     /// It is declared StdCall, unlike the Cdecl runtime helpers around it.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.StdCall)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
@@ -239,7 +240,7 @@ internal unsafe partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern PropertyFile* ffg(PropertyFile* p0);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void ffh(void* p0);
@@ -251,7 +252,7 @@ internal unsafe partial class Module1
     /// one handler. Skipping the unregister call leaves the runtime's record of the current
     /// exception in place.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
@@ -259,7 +260,7 @@ internal unsafe partial class Module1
     /// Returns the number of bytes needed to hold one exception object, so buffers passed to the
     /// register call must be at least this size.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxQueryExceptionSize();
@@ -267,11 +268,11 @@ internal unsafe partial class Module1
     /// Returns nonzero when the exception being handled is a rethrow of one already in flight,
     /// which changes whether the object may be destroyed at the end of the handler.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxDetectRethrow(void* p0);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
@@ -279,7 +280,7 @@ internal unsafe partial class Module1
     /// Decides whether a native C++ catch clause accepts the exception in flight. It returns an
     /// exception-filter disposition, not a plain bool.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -431,7 +432,7 @@ internal unsafe partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern locale.facet* fha(locale* p0, locale.id* p1);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -450,7 +451,7 @@ internal unsafe partial class Module1
     /// a negative value, zero or a positive value, not a bool. Test for 0 to check equality; do not
     /// test for true.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int _stricmp(sbyte* p0, sbyte* p1);
@@ -760,7 +761,7 @@ internal unsafe partial class Module1
     /// overlap, unlike memcpy. The count is in bytes, not elements: for example, copying 10
     /// four-byte items needs 40.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void* memmove(void* p0, void* p1, uint p2);
@@ -1650,7 +1651,7 @@ internal unsafe partial class Module1
     /// _amsg_exit reports a fatal runtime error with the given code and ends the process. It does
     /// not return.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _amsg_exit(int p0);
@@ -1667,27 +1668,27 @@ internal unsafe partial class Module1
     /// the rest of the current time slice. Calling it on the thread that owns the document window
     /// freezes that window's UI for the duration.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.StdCall)]
+    [DllImport("kernel32", SetLastError=true, CallingConvention=CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void Sleep(uint p0);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fvm(string p0, System.Exception p1);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fvm(string p0);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fvn();
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fvo(System.Exception p0, System.Exception p1);
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fvp(System.EventHandler p0);
@@ -1696,7 +1697,7 @@ internal unsafe partial class Module1
     /// without ending the process. Calling it twice runs handlers that may already have torn down
     /// state.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _cexit();
@@ -1704,7 +1705,7 @@ internal unsafe partial class Module1
     /// Used as an exception filter while stack frames unwind. It returns a filter disposition that
     /// decides whether the search continues.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -1712,7 +1713,7 @@ internal unsafe partial class Module1
     /// terminate ends the process immediately and never returns. It is the path taken when a native
     /// exception cannot be handled.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void terminate();
@@ -1721,7 +1722,7 @@ internal unsafe partial class Module1
     /// cannot be used as they are. Only _decode_pointer restores the value, and the two calls must
     /// always be paired.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void* _encode_pointer(void* p0);
@@ -1729,7 +1730,7 @@ internal unsafe partial class Module1
     /// Reverses _encode_pointer. Decoding a pointer that was never encoded gives a meaningless
     /// address.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void* _decode_pointer(void* p0);
@@ -1737,7 +1738,7 @@ internal unsafe partial class Module1
     /// Returns the encoded form of a null pointer. Encoded slots must be compared against this
     /// value, not against a literal null, because an encoded null is not zero.
     /// </summary>
-    [DllImport("", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
+    [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void* _encoded_null();

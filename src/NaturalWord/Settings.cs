@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Microsoft.Win32;
 using System.Windows.Forms;
 
@@ -22,15 +23,15 @@ namespace NaturalWord
         public static string KES_HOME_PATH = "";
         /// <summary>
         /// These paths are appended directly to the install folder, which always ends with a
-        /// backslash once it is found.
+        /// directory separator once it is found.
         /// </summary>
-        public static string KES_GRAMMAR_PATH = "OfficeGrammar\\";
-        public static string KES_GRAMMAR_CACHE_PATH = "Cache\\grammar";
-        public static string HELP_FILE_PATH = "help\\NaturalWordHelp.htm";
+        public static string KES_GRAMMAR_PATH = "OfficeGrammar" + Path.DirectorySeparatorChar;
+        public static string KES_GRAMMAR_CACHE_PATH = "Cache" + Path.DirectorySeparatorChar + "grammar";
+        public static string HELP_FILE_PATH = "help" + Path.DirectorySeparatorChar + "NaturalWordHelp.htm";
         public static string LICENSE_FILE_NAME = "license.lic";
 
         // Relative to the local application data folder
-        public static string SETTINGS_FILE_PATH = "\\DraveLia\\NaturalWord\\";
+        public static string SETTINGS_FILE_PATH = Path.DirectorySeparatorChar + "DraveLia" + Path.DirectorySeparatorChar + "NaturalWord" + Path.DirectorySeparatorChar;
         public static string SETTINGS_FILE_NAME = "settings.txt";
 
         // Other settings
@@ -44,7 +45,7 @@ namespace NaturalWord
         /// </summary>
         public static int TIMES_TILL_CHECK_UPDATE_INITIAL_VALUE = 3;
 
-        public static string WELCOME_FILE_PATH = "bin\\welcome.rtf";
+        public static string WELCOME_FILE_PATH = "bin" + Path.DirectorySeparatorChar + "welcome.rtf";
 
         public static string NOTIFY_GUID_URL = "http://www.vendor.example/NaturalWord/notifyGUID.php";
 
@@ -53,10 +54,10 @@ namespace NaturalWord
             if (m_cachedInstalledDir == null)
             {
                 m_cachedInstalledDir = getStringValue(INSTALL_DIR_REG_NAME);
-                // A trailing backslash is added so that relative paths can be joined to it by
+                // A trailing separator is added so that relative paths can be joined to it by
                 // plain concatenation.
-                if (m_cachedInstalledDir != null && !m_cachedInstalledDir.EndsWith("\\"))
-                    m_cachedInstalledDir += "\\";
+                if (m_cachedInstalledDir != null && !m_cachedInstalledDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                    m_cachedInstalledDir += Path.DirectorySeparatorChar;
             }
             return m_cachedInstalledDir;
         }
@@ -113,7 +114,7 @@ namespace NaturalWord
         public static void showHelpFile()
         {
             string helpFile = getInstallDir() + HELP_FILE_PATH;
-            Module1.efh("file://" + helpFile);
+            Module1.openWebPage("file://" + helpFile);
         }
 
         private static RegistryKey getAppSubkey(bool writable)
