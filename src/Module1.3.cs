@@ -631,7 +631,7 @@ internal unsafe partial class Module1
 		{
 			// A null child range also falls back, so this member is returned only when it is
 			// non-null.
-			object member = ReflectionUtils.getMember(DrabeNix.WordApp.Selection, "ChildShapeRange");
+			object member = ReflectionUtils.getMemberValue(DrabeNix.WordApp.Selection, "ChildShapeRange");
 			if (member != null)
 			{
 				return (Word.ShapeRange)member;

@@ -14,17 +14,9 @@ namespace NaturalWord
 
         /// <summary>
         /// Returns the value of the named property, or null when the object has no such member.
+        /// InvokeMember is used so that Word's COM objects answer too.
         /// </summary>
         public static object getMemberValue(object obj, string name)
-        {
-            return getMember(obj, name);
-        }
-
-        /// <summary>
-        /// Returns the object that the named property holds, or null when the object has no such
-        /// member. InvokeMember is used so that Word's COM objects answer too.
-        /// </summary>
-        public static object getMember(object obj, string name)
         {
             try
             {

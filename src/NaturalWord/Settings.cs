@@ -126,7 +126,7 @@ namespace NaturalWord
                     ? RegistryKeyPermissionCheck.ReadWriteSubTree
                     : RegistryKeyPermissionCheck.ReadSubTree;
                 // Opens under HKEY_LOCAL_MACHINE and returns null if the key does not exist. The
-                // key is never disposed.
+                // caller disposes the key.
                 return localMachine.OpenSubKey(REGISTRY_HOME_DIR, permission);
             }
             catch (System.Security.SecurityException)
@@ -140,10 +140,13 @@ namespace NaturalWord
 
         private static string getStringValue(string name)
         {
-            RegistryKey appKey = getAppSubkey(false);
-            if (appKey == null)
-                return null;
-            object val = appKey.GetValue(name);
+            object val;
+            using (RegistryKey appKey = getAppSubkey(false))
+            {
+                if (appKey == null)
+                    return null;
+                val = appKey.GetValue(name);
+            }
             // Non-string values, such as DWORD values, are treated as absent.
             if (val != null && val.GetType().Equals(typeof(string)))
                 return (string)val;
@@ -152,11 +155,13 @@ namespace NaturalWord
 
         private static void setStringValue(string name, string value)
         {
-            RegistryKey appKey = getAppSubkey(true);
-            // Writing under HKEY_LOCAL_MACHINE usually needs elevated rights; if the key is
-            // missing, nothing is written.
-            if (appKey != null)
-                appKey.SetValue(name, value);
+            using (RegistryKey appKey = getAppSubkey(true))
+            {
+                // Writing under HKEY_LOCAL_MACHINE usually needs elevated rights; if the key is
+                // missing, nothing is written.
+                if (appKey != null)
+                    appKey.SetValue(name, value);
+            }
         }
     }
 }
