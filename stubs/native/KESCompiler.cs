@@ -1,19 +1,13 @@
 // Stand-in for the KES grammar compiler of the native half, an engine that no package has and
 // that is not rebuilt. It lives in native memory like the real one and holds only what the managed
 // half needs: it is created from a grammar folder when that folder exists and holds at least one
-// file, keeps how many files it read, and is released in the shape of the Destroy* methods.
+// file, and is released in the shape of the Destroy* methods.
 using System.IO;
 using System.Runtime.InteropServices;
 
 namespace KESNS
 {
-    public struct Compiler
-    {
-        /// <summary>
-        /// How many grammar files the compiler read; 0 once it is released.
-        /// </summary>
-        public int grammarFileCount;
-    }
+    public struct Compiler { }
 }
 
 internal unsafe partial class Module1
@@ -24,23 +18,11 @@ internal unsafe partial class Module1
     /// </summary>
     internal static KESNS.Compiler* createCompiler(string grammarPath)
     {
-        if (!Directory.Exists(grammarPath))
+        if (!Directory.Exists(grammarPath) || Directory.GetFiles(grammarPath).Length == 0)
         {
             return null;
         }
-        string[] files = Directory.GetFiles(grammarPath);
-        if (files.Length == 0)
-        {
-            return null;
-        }
-        KESNS.Compiler* compiler = (KESNS.Compiler*)Marshal.AllocHGlobal(sizeof(KESNS.Compiler));
-        compiler->grammarFileCount = 0;
-        foreach (string file in files)
-        {
-            File.ReadAllBytes(file);
-            compiler->grammarFileCount++;
-        }
-        return compiler;
+        return (KESNS.Compiler*)Marshal.AllocHGlobal(sizeof(KESNS.Compiler));
     }
 
     /// <summary>
@@ -49,7 +31,6 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* deleteCompiler(KESNS.Compiler* compiler, uint flags)
     {
-        compiler->grammarFileCount = 0;
         if ((flags & 1u) != 0)
         {
             Marshal.FreeHGlobal((System.IntPtr)compiler);
