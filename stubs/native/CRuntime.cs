@@ -1,7 +1,7 @@
 // Stand-in declarations for the C++ runtime of the native half, which is not rebuilt and does not
-// run under Mono. Module1.3.cs's start-up and unload code names these types, methods and fields;
-// the methods are declared as Module1.cs declares its own (native, never run here) and the fields
-// as its fields, so that code compiles and stays as it is.
+// run under Mono. The start-up and unload code in Module1.Lifetime.cs names these types, methods and
+// fields; the methods are declared as Module1.cs declares its own (native, never run here) and the
+// fields as its fields, so that code compiles and stays as it is.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
