@@ -8,18 +8,19 @@ using Word = Microsoft.Office.Interop.Word;
 internal unsafe partial class Module1
 {
 	/// <summary>
-	/// Teardown entry for a built-in function object. fmz always runs on the object first, and bit
-	/// 0 of flags then decides whether its memory is also released. With flags 1 or 3 it runs fmz
-	/// and delete. With flags 0 or 2 it runs fmz only and leaves the storage with the caller. Bits
-	/// other than bit 0 are ignored.
+	/// Teardown entry for a built-in function object. BuiltInFunctionDestructor always runs on the
+	/// object first, and bit 0 of flags then decides whether its memory is also released. With
+	/// flags 1 or 3 it runs BuiltInFunctionDestructor and delete. With flags 0 or 2 it runs
+	/// BuiltInFunctionDestructor only and leaves the storage with the caller. Bits other than bit 0
+	/// are ignored.
 	/// </summary>
 	internal static void* DestroyParagraphCreateTabStop(NaturalWord.i.__l18.paragraph_createTabStop* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
-			// Only reached with bit 0 set. fmz must already have run, since the object's memory is
-			// released here.
+			// Only reached with bit 0 set. BuiltInFunctionDestructor must already have run, since
+			// the object's memory is released here.
 			delete(function);
 		}
 		// The same pointer comes back in both cases. When bit 0 was set it no longer points at
@@ -29,7 +30,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyParagraphSetTabStop(NaturalWord.i.__l19.paragraph_setTabStop* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -39,7 +40,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyParagraphAddToTabStop(NaturalWord.i.__l20.paragraph_addToTabStop* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -49,7 +50,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyParagraphClearTabStops(NaturalWord.i.__l21.paragraph_clearTabStops* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -59,7 +60,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyParagraphRemoveTabStop(NaturalWord.i.__l22.paragraph_removeTabStop* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -69,7 +70,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyParagraphTextFlow(NaturalWord.i.__l23.paragraph_textFlow* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -78,12 +79,12 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Range functions use the same teardown: fmz always, delete only when bit 0 of flags is set,
-	/// and the original pointer returned either way.
+	/// Range functions use the same teardown: BuiltInFunctionDestructor always, delete only when
+	/// bit 0 of flags is set, and the original pointer returned either way.
 	/// </summary>
 	internal static void* DestroyRangeGetSelectionRange(NaturalWord.j.__l2.range_getSelectionRange* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -93,7 +94,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeSelect(NaturalWord.j.__l3.range_select* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -103,7 +104,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeGetDocPartRange(NaturalWord.j.__l4.range_getDocPartRange* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -113,7 +114,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeMove(NaturalWord.j.__l5.range_move* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -123,7 +124,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeExpand(NaturalWord.j.__l6.range_expand* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -133,7 +134,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeDelete(NaturalWord.j.__l7.range_delete* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -143,7 +144,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeCut(NaturalWord.j.__l8.range_cut* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -153,7 +154,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeCopy(NaturalWord.j.__l9.range_copy* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -163,7 +164,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangePaste(NaturalWord.j.__l10.range_paste* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -173,7 +174,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeGetPageRange(NaturalWord.j.__l11.range_getPageRange* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -183,7 +184,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeGetIndexedFrom(NaturalWord.j.__l12.range_getIndexedFrom* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -193,7 +194,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyRangeGetIndexedIn(NaturalWord.j.__l13.range_getIndexedIn* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -202,12 +203,12 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Selection functions follow the identical teardown rule. Keep fmz before delete in any new
-	/// one.
+	/// Selection functions follow the identical teardown rule. Keep BuiltInFunctionDestructor
+	/// before delete in any new one.
 	/// </summary>
 	internal static void* DestroySelectionBold(NaturalWord.k.__l2.selection_bold* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -217,7 +218,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectKerning(NaturalWord.k.__l3.selection_effectKerning* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -227,7 +228,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionItalics(NaturalWord.k.__l4.selection_italics* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -237,7 +238,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionUnderlined(NaturalWord.k.__l5.selection_underlined* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -247,7 +248,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionStyle(NaturalWord.k.__l6.selection_style* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -257,7 +258,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFontSize(NaturalWord.k.__l7.selection_fontSize* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -267,7 +268,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFontSizeFactor(NaturalWord.k.__l8.selection_fontSize_factor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -277,7 +278,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFontSizeAmount(NaturalWord.k.__l9.selection_fontSize_amount* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -287,7 +288,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFontColor(NaturalWord.k.__l10.selection_fontColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -297,7 +298,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFontBackColor(NaturalWord.k.__l11.selection_fontBackColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -307,7 +308,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionHighlightColor(NaturalWord.k.__l12.selection_highlightColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -317,7 +318,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionExpand(NaturalWord.k.__l13.selection_expand* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -327,7 +328,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionCollapse(NaturalWord.k.__l14.selection_collapse* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -337,7 +338,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionDelete(NaturalWord.k.__l15.selection_delete* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -347,7 +348,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionCut(NaturalWord.k.__l16.selection_cut* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -357,7 +358,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionCopy(NaturalWord.k.__l17.selection_copy* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -367,7 +368,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionPaste(NaturalWord.k.__l18.selection_paste* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -377,7 +378,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionSeekView(NaturalWord.k.__l19.selection_seekView* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -387,7 +388,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFont(NaturalWord.k.__l20.selection_font* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -397,7 +398,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionBorderLine(NaturalWord.k.__l21.selection_border_line* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -407,7 +408,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFindReplace(NaturalWord.k.__l22.selection_findReplace* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -417,7 +418,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionFindNext(NaturalWord.k.__l23.selection_findNext* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -427,7 +428,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionAddField(NaturalWord.k.__l24.selection_addField* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -437,7 +438,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionAddSymbol(NaturalWord.k.__l25.selection_addSymbol* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -447,7 +448,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionInsertFootnoteNow(NaturalWord.k.__l26.selection_insertFootnoteNow* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -457,7 +458,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionInsertEndnoteNow(NaturalWord.k.__l27.selection_insertEndnoteNow* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -467,7 +468,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionInsertOLEObject(NaturalWord.k.__l28.selection_insertOLEObject* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -477,7 +478,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectStrikeThrough(NaturalWord.k.__l29.selection_effectStrikeThrough* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -487,7 +488,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectDoubleStrikeThrough(NaturalWord.k.__l30.selection_effectDoubleStrikeThrough* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -497,7 +498,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectSubScript(NaturalWord.k.__l31.selection_effectSubScript* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -507,7 +508,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectSuperScript(NaturalWord.k.__l32.selection_effectSuperScript* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -517,7 +518,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectShadow(NaturalWord.k.__l33.selection_effectShadow* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -527,7 +528,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectOutline(NaturalWord.k.__l34.selection_effectOutline* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -537,7 +538,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectEmboss(NaturalWord.k.__l35.selection_effectEmboss* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -547,7 +548,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectEngrave(NaturalWord.k.__l36.selection_effectEngrave* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -557,7 +558,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectSmallCaps(NaturalWord.k.__l37.selection_effectSmallCaps* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -567,7 +568,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectAllCaps(NaturalWord.k.__l38.selection_effectAllCaps* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -577,7 +578,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionEffectHidden(NaturalWord.k.__l39.selection_effectHidden* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -587,7 +588,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionNormal(NaturalWord.k.__l40.selection_normal* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -597,7 +598,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionChangeCase(NaturalWord.k.__l41.selection_changeCase* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -607,7 +608,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroySelectionInsertString(NaturalWord.k.__l42.selection_insertString* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -642,12 +643,12 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// Shape functions use the same teardown: fmz first, delete only on bit 0, and the same pointer
-	/// returned.
+	/// Shape functions use the same teardown: BuiltInFunctionDestructor first, delete only on bit
+	/// 0, and the same pointer returned.
 	/// </summary>
 	internal static void* DestroyShapeFillColor(NaturalWord.l.__l2.shape_fillColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -657,7 +658,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeHideFill(NaturalWord.l.__l3.shape_hideFill* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -667,7 +668,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeLineColor(NaturalWord.l.__l4.shape_lineColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -677,7 +678,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeHideLine(NaturalWord.l.__l5.shape_hideLine* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -687,7 +688,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeLineThickness(NaturalWord.l.__l6.shape_lineThickness* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -697,7 +698,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeRelLineThickness(NaturalWord.l.__l7.shape_relLineThickness* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -707,7 +708,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeAddLineThickness(NaturalWord.l.__l8.shape_addLineThickness* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -717,7 +718,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeShadowColor(NaturalWord.l.__l9.shape_shadowColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -727,7 +728,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeHideShadow(NaturalWord.l.__l10.shape_hideShadow* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -737,7 +738,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeLineStyle(NaturalWord.l.__l11.shape_lineStyle* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -747,7 +748,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeShadowStyle(NaturalWord.l.__l12.shape_shadowStyle* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -757,7 +758,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeGetXPos(NaturalWord.l.__l13.shape_getXPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -767,7 +768,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeGetYPos(NaturalWord.l.__l14.shape_getYPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -777,7 +778,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetXPos(NaturalWord.l.__l15.shape_setXPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -787,7 +788,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeAddXPos(NaturalWord.l.__l16.shape_addXPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -797,7 +798,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetYPos(NaturalWord.l.__l17.shape_setYPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -807,7 +808,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeAddYPos(NaturalWord.l.__l18.shape_addYPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -817,7 +818,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetShadowXPos(NaturalWord.l.__l19.shape_setShadowXPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -827,7 +828,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeAddShadowXPos(NaturalWord.l.__l20.shape_addShadowXPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -837,7 +838,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetShadowYPos(NaturalWord.l.__l21.shape_setShadowYPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -847,7 +848,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeAddShadowYPos(NaturalWord.l.__l22.shape_addShadowYPos* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -857,7 +858,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetFillTransparency(NaturalWord.l.__l23.shape_setFillTransparency* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -867,7 +868,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetShadowTransparency(NaturalWord.l.__l24.shape_setShadowTransparency* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -877,7 +878,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyShapeSetLineTransparency(NaturalWord.l.__l25.shape_setLineTransparency* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -891,7 +892,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static void* DestroyTableCreate(NaturalWord.m.__l2.table_create* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -901,7 +902,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableAddColumnLeft(NaturalWord.m.__l3.table_addColumnLeft* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -911,7 +912,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableAddColumnRight(NaturalWord.m.__l4.table_addColumnRight* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -921,7 +922,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableSetColumns(NaturalWord.m.__l5.table_setColumns* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -931,7 +932,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableSetRows(NaturalWord.m.__l6.table_setRows* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -941,7 +942,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableAddRowsAbove(NaturalWord.m.__l7.table_addRowsAbove* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -951,7 +952,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableAddRowsBelow(NaturalWord.m.__l8.table_addRowsBelow* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -961,7 +962,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableDeleteColumns(NaturalWord.m.__l9.table_deleteColumns* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -971,7 +972,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableDeleteRows(NaturalWord.m.__l10.table_deleteRows* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -981,7 +982,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableDeleteCells(NaturalWord.m.__l11.table_deleteCells* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -991,7 +992,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableMergeCells(NaturalWord.m.__l12.table_mergeCells* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1001,7 +1002,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableSplitCells(NaturalWord.m.__l13.table_splitCells* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1011,7 +1012,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableSetColor(NaturalWord.m.__l14.table_setColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1021,7 +1022,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableAutoFit(NaturalWord.m.__l15.table_autoFit* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1031,7 +1032,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableRepeatHeadings(NaturalWord.m.__l16.table_repeatHeadings* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1041,7 +1042,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableBackColor(NaturalWord.m.__l17.table_backColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1051,7 +1052,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyCellBackColor(NaturalWord.m.__l18.cell_backColor* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1061,7 +1062,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableCellWidth(NaturalWord.m.__l19.table_cellWidth* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1071,7 +1072,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableCellHeight(NaturalWord.m.__l20.table_cellHeight* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1081,7 +1082,7 @@ internal unsafe partial class Module1
 
 	internal static void* DestroyTableCellVerticalAlignment(NaturalWord.m.__l21.table_cellVerticalAlignment* function, uint flags)
 	{
-		fmz((KESNS.BuiltInFunction*)function);
+		BuiltInFunctionDestructor((KESNS.BuiltInFunction*)function);
 		if ((flags & 1u) != 0)
 		{
 			delete(function);
@@ -1153,25 +1154,25 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// While eat is 0, DomainUnload does nothing at all.
+	/// While initialized is 0, DomainUnload does nothing at all.
 	/// </summary>
 	internal static void ResetInitializedCount()
 	{
-		eat = 0;
+		initialized = 0;
 	}
 
 	/// <summary>
 	/// Re-arms the one-shot guard in DomainUnload. Until this runs, only the first unload event
-	/// that found eaj at 0 does any work.
+	/// that found uninitialized at 0 does any work.
 	/// </summary>
 	internal static void ResetUninitializedFlag()
 	{
-		eaj = 0;
+		uninitialized = 0;
 	}
 
 	internal static void ResetDefaultDomainFlag()
 	{
-		eao = false;
+		isDefaultDomain = false;
 	}
 
 	/// <summary>
@@ -1180,22 +1181,22 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static void ResetProgressState1()
 	{
-		eaw = Progress.State.NotStarted;
+		progressState1 = Progress.State.NotStarted;
 	}
 
 	internal static void ResetProgressState2()
 	{
-		ear = Progress.State.NotStarted;
+		progressState2 = Progress.State.NotStarted;
 	}
 
 	internal static void ResetProgressState3()
 	{
-		eaz = Progress.State.NotStarted;
+		progressState3 = Progress.State.NotStarted;
 	}
 
 	internal static void ResetProgressState4()
 	{
-		eam = Progress.State.NotStarted;
+		progressState4 = Progress.State.NotStarted;
 	}
 
 	internal static void InitializeDefaultAppDomain(LanguageSupport* languageSupport)
@@ -1212,7 +1213,7 @@ internal unsafe partial class Module1
 		// As above, the message is handed over before the step it names. DomainUnload is the
 		// handler passed on, so its reliability attributes apply at unload time.
 		fdh((kv*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
-		fvp(new EventHandler(DomainUnload));
+		addUnloadHandler(new EventHandler(DomainUnload));
 	}
 
 	internal static void UninitializeAppDomain()
@@ -1251,15 +1252,16 @@ internal unsafe partial class Module1
 	[PrePrepareMethod, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	internal static void DomainUnload(object source, EventArgs arguments)
 	{
-		// eat must be non-zero first. Exchange sets eaj to 1 and returns the old value, so of
-		// several concurrent or repeated unload events only the first one that sees 0 gets
-		// through. Because of the short-circuit, eaj stays untouched while eat is 0.
-		if (eat != 0 && Interlocked.Exchange(ref eaj, 1) == 0)
+		// initialized must be non-zero first. Exchange sets uninitialized to 1 and returns the old
+		// value, so of several concurrent or repeated unload events only the first one that sees 0
+		// gets through. Because of the short-circuit, uninitialized stays untouched while
+		// initialized is 0.
+		if (initialized != 0 && Interlocked.Exchange(ref uninitialized, 1) == 0)
 		{
 			// The count is taken before the exit callback runs, so one caller across DomainUnload
-			// and Cleanup sees it reach zero and runs fcz. If ebe is 2, the first caller gets 1
-			// and skips fcz, and the second gets 0 and runs it.
-			bool flag = Interlocked.Decrement(ref ebe) == 0;
+			// and Cleanup sees it reach zero and runs fcz. If domainCount is 2, the first caller
+			// gets 1 and skips fcz, and the second gets 0 and runs it.
+			bool flag = Interlocked.Decrement(ref domainCount) == 0;
 			_app_exit_callback();
 			if (flag ? true : false)
 			{
@@ -1270,16 +1272,16 @@ internal unsafe partial class Module1
 
 	/// <summary>
 	/// Shares the decrement-then-fcz pattern with DomainUnload but has no one-shot guard, so each
-	/// call lowers ebe once more.
+	/// call lowers domainCount once more.
 	/// </summary>
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), System.Diagnostics.DebuggerStepThrough]
 	internal static void Cleanup(LanguageSupport* languageSupport, Exception innerException)
 	{
 		try
 		{
-			// Decremented before UninitializeAppDomain. If that call throws, ebe stays lowered and
-			// fcz is skipped for this call.
-			bool flag = Interlocked.Decrement(ref ebe) == 0;
+			// Decremented before UninitializeAppDomain. If that call throws, domainCount stays
+			// lowered and fcz is skipped for this call.
+			bool flag = Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
 			if (flag ? true : false)
 			{

@@ -18,19 +18,19 @@ internal unsafe partial class Module1
     /// relocate the field and a stored native pointer would dangle.
     /// </summary>
     [FixedAddressValueType]
-    internal static int eaj;
+    internal static int uninitialized;
     [FixedAddressValueType]
-    internal static Progress.State eam;
+    internal static Progress.State progressState4;
     [FixedAddressValueType]
-    internal static bool eao;
+    internal static bool isDefaultDomain;
     [FixedAddressValueType]
-    internal static Progress.State ear;
+    internal static Progress.State progressState2;
     [FixedAddressValueType]
-    internal static int eat;
+    internal static int initialized;
     [FixedAddressValueType]
-    internal static Progress.State eaw;
+    internal static Progress.State progressState1;
     [FixedAddressValueType]
-    internal static Progress.State eaz;
+    internal static Progress.State progressState3;
     /// <summary>
     /// This count and the begin/end pointers below describe one list of parameterless native
     /// function pointers. The three must be kept consistent with each other; the count must match
@@ -953,7 +953,7 @@ internal unsafe partial class Module1
     public static extern void fmy(o* p0);
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void fmz(BuiltInFunction* p0);
+    public static extern void BuiltInFunctionDestructor(BuiltInFunction* p0);
     [MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern u* fna(u* p0, u* p1);
@@ -1691,7 +1691,7 @@ internal unsafe partial class Module1
     [DllImport("msvcr80", SetLastError=true, CallingConvention=CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void fvp(System.EventHandler p0);
+    public static extern void addUnloadHandler(System.EventHandler p0);
     /// <summary>
     /// _cexit runs the C runtime's exit-time cleanup (registered exit handlers and stream flushing)
     /// without ending the process. Calling it twice runs handlers that may already have torn down

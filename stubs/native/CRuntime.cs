@@ -26,7 +26,7 @@ internal unsafe partial class Module1
     [FixedAddressValueType]
     internal static bool ebh;
     [FixedAddressValueType]
-    internal static int ebe;
+    internal static int domainCount;
     [FixedAddressValueType]
     internal static uint __native_dllmain_reason = uint.MaxValue;
     [FixedAddressValueType]
