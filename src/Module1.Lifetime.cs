@@ -622,13 +622,12 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static Word.ShapeRange GetSelectionShapeRange()
 	{
-		bool expected = true;
 		// The property is read by name through reflection rather than through the typed interop
 		// member. A null result is handled like false and goes to the fallback.
 		object obj = ReflectionUtils.getMemberValue(DrabeNix.WordApp.Selection, "HasChildShapeRange");
 		// obj must hold a bool here. Any other boxed type makes the cast throw instead of falling
 		// back.
-		if (obj != null && (bool)obj == expected)
+		if (obj != null && (bool)obj)
 		{
 			// A null child range also falls back, so this member is returned only when it is
 			// non-null.
@@ -1098,40 +1097,21 @@ internal unsafe partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsSafeForManagedCode()
 	{
-		int num;
 		// A DllMain reason of uint.MaxValue returns true straight away, before the vcclrit reason
 		// is looked at.
 		if (__native_dllmain_reason == uint.MaxValue)
 		{
-			num = 0;
-		}
-		else
-		{
-			num = 1;
-		}
-		if (num == 0)
-		{
 			return true;
 		}
-		int num2;
 		// Any vcclrit reason other than uint.MaxValue also returns true, whatever the DllMain
 		// reason is.
-		if (__native_vcclrit_reason == uint.MaxValue)
-		{
-			num2 = 0;
-		}
-		else
-		{
-			num2 = 1;
-		}
-		if (num2 != 0)
+		if (__native_vcclrit_reason != uint.MaxValue)
 		{
 			return true;
 		}
 		// 1 and 0 are the Windows DllMain codes for process attach and detach. With reason 1 and
 		// no vcclrit reason the result is false. Reason 2 or 3 gives true.
-		int num3 = ((__native_dllmain_reason == 1u || __native_dllmain_reason == 0u) ? 0 : 1);
-		return num3 != 0;
+		return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
 	}
 
 	/// <summary>
@@ -1150,7 +1130,7 @@ internal unsafe partial class Module1
 		// True in two cases. Either fcf() holds and ebb is still false, or fcg() holds, ebd is
 		// false and native startup is uninitialized. UninitializeDefaultDomain clears ebb and ebd
 		// and can reset the startup state, so after it runs this can report true again.
-		return ((fcf() && !ebb) || (fcg() && !ebd && __native_startup_state == __enative_startup_state.__uninitialized)) ? true : false;
+		return (fcf() && !ebb) || (fcg() && !ebd && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 
 	/// <summary>
@@ -1261,9 +1241,9 @@ internal unsafe partial class Module1
 			// The count is taken before the exit callback runs, so one caller across DomainUnload
 			// and Cleanup sees it reach zero and runs fcz. If domainCount is 2, the first caller
 			// gets 1 and skips fcz, and the second gets 0 and runs it.
-			bool flag = Interlocked.Decrement(ref domainCount) == 0;
+			bool lastDomain = Interlocked.Decrement(ref domainCount) == 0;
 			_app_exit_callback();
-			if (flag ? true : false)
+			if (lastDomain)
 			{
 				fcz();
 			}
@@ -1281,9 +1261,9 @@ internal unsafe partial class Module1
 		{
 			// Decremented before UninitializeAppDomain. If that call throws, domainCount stays
 			// lowered and fcz is skipped for this call.
-			bool flag = Interlocked.Decrement(ref domainCount) == 0;
+			bool lastDomain = Interlocked.Decrement(ref domainCount) == 0;
 			UninitializeAppDomain();
-			if (flag ? true : false)
+			if (lastDomain)
 			{
 				fcz();
 			}
