@@ -16,10 +16,9 @@ namespace NaturalWord
     {
         public static bool isRangeInTable(Word.Range range)
         {
-            bool b = true;
-            // get_Information returns a boxed object, so it is unboxed to bool before comparing; a
-            // non-bool result would throw here.
-            return ((bool)(range.get_Information(Word.WdInformation.wdWithInTable)) == b) ? true : false;
+            // get_Information returns a boxed object, which is unboxed to bool; a non-bool result
+            // would throw here.
+            return (bool)range.get_Information(Word.WdInformation.wdWithInTable);
         }
         public static float ensureTextSizeWithinLimits(float size)
         {
@@ -128,15 +127,14 @@ namespace NaturalWord
             // Search previous paragraphs for a matching list
 
             // First put the range's end at the beginning of its paragraph. Then go back one
-            Object wdCollapseEnd = Word.WdCollapseDirection.wdCollapseStart;
-            // The collapse direction is wdCollapseStart despite the variable name.
-            range.Collapse(ref wdCollapseEnd);
+            Object wdCollapseStart = Word.WdCollapseDirection.wdCollapseStart;
+            range.Collapse(ref wdCollapseStart);
             Object wdParagraph = Word.WdUnits.wdParagraph;
             range.Expand(ref wdParagraph);
-            Object wdParagraph2 = 1;
-            Object wdParagraph3 = Word.WdUnits.wdParagraph;
+            Object count = 1;
+            Object unit = Word.WdUnits.wdParagraph;
             // Previous returns null at the start of the story, which ends the search.
-            range = range.Previous(ref wdParagraph3, ref wdParagraph2);
+            range = range.Previous(ref unit, ref count);
 
             if (range != null)
             {
@@ -151,9 +149,9 @@ namespace NaturalWord
                         return listFormat.ListTemplate;
                     // The by-ref arguments are set again before each call because they are passed
                     // by reference.
-                    wdParagraph2 = 1;
-                    wdParagraph3 = Word.WdUnits.wdParagraph;
-                    range = range.Previous(ref wdParagraph3, ref wdParagraph2);
+                    count = 1;
+                    unit = Word.WdUnits.wdParagraph;
+                    range = range.Previous(ref unit, ref count);
                 }
                 while (range != null);
             }
@@ -176,7 +174,7 @@ namespace NaturalWord
         public static void setLeftIndent(float position)
         {
             // Rounded to one decimal place, so 36.27 becomes 36.3.
-            position = (float)Math.Round((double)position, 1);
+            position = (float)Math.Round(position, 1);
             if (BuiltInUtils.getCurrentListLevel(false) != null)
             {
                 // In list, so list indents are adjusted with the first custom tab stop
@@ -186,7 +184,7 @@ namespace NaturalWord
                 // 36 and a new position of 54, a tab at 45 moves to 63.
                 if (tabStop != null)
                 {
-                    // The old indent must be read before line 168 overwrites it.
+                    // The old indent must be read before the assignment below overwrites it.
                     double dist = (double)position - (double)DrabeNix.WordApp.Selection.ParagraphFormat.LeftIndent;
                     tabStop.Position = (float)(tabStop.Position + dist);
                 }
@@ -201,7 +199,7 @@ namespace NaturalWord
 
         public static void setRightIndent(float position)
         {
-            position = (float)Math.Round((double)position, 1);
+            position = (float)Math.Round(position, 1);
             DrabeNix.WordApp.Selection.ParagraphFormat.RightIndent = position;
             DrabeNix.WordApp.Selection.ParagraphFormat.SpaceBeforeAuto = 0;
             DrabeNix.WordApp.Selection.ParagraphFormat.SpaceAfterAuto = 0;
@@ -209,7 +207,7 @@ namespace NaturalWord
 
         public static void setFirstLineIndent(float position)
         {
-            position = (float)Math.Round((double)position, 1);
+            position = (float)Math.Round(position, 1);
             DrabeNix.WordApp.Selection.ParagraphFormat.FirstLineIndent = position;
             DrabeNix.WordApp.Selection.ParagraphFormat.SpaceBeforeAuto = 0;
             DrabeNix.WordApp.Selection.ParagraphFormat.SpaceAfterAuto = 0;
@@ -230,7 +228,7 @@ namespace NaturalWord
                 tabStop = (Word.TabStop)tabStops.Current;
                 if (tabStop.CustomTab)
                 {
-                    float posn = ((Word.TabStop)tabStop).Position;
+                    float posn = tabStop.Position;
                     float dist = Math.Abs(posn - position);
                     // The null test makes the first custom tab the starting candidate, since min
                     // starts at 0.
@@ -263,9 +261,9 @@ namespace NaturalWord
         public static Word.Range expandRange(Word.WdGoToItem type, Word.Range fromRange)
         {
             Word.Range range1, range2;
-            Object wdCollapseEnd = Word.WdCollapseDirection.wdCollapseStart;
+            Object wdCollapseStart = Word.WdCollapseDirection.wdCollapseStart;
             // This collapses the caller's range in place.
-            fromRange.Collapse(ref wdCollapseEnd);
+            fromRange.Collapse(ref wdCollapseStart);
 
             range1 = fromRange.GoToNext(type);
             // If the next item is not past the start, there is no later item, so the range runs to
