@@ -22,7 +22,6 @@ namespace NaturalWord
     {
         m_kesCompiler = null;
         m_isBusyMutex = 0;
-        m_docParts = null;
     
     // Must be set before initializeNLI, because the part lookups dereference it without a null
     // check.
@@ -46,11 +45,9 @@ namespace NaturalWord
     
     private unsafe void releaseCompiler()
     {
-        KESNS.Compiler * compiler;
-        compiler = m_kesCompiler;
-        if (compiler != null)
+        if (m_kesCompiler != null)
         {
-            Module1.deleteCompiler(compiler, 1u);
+            Module1.deleteCompiler(m_kesCompiler, 1u);
             // Nulling after deletion makes a repeated Dispose a no-op.
             m_kesCompiler = null;
         }
@@ -72,47 +69,38 @@ namespace NaturalWord
     
     public static DrabeNix instance()
     {
-        DrabeNix assigned;
-        DrabeNix instObj;
         // The check and the assignment are not atomic, so two threads calling this at once can
         // each construct an instance.
-        assigned = m_instance;
-        if (assigned != null)
+        if (m_instance != null)
         {
-            return assigned;
+            return m_instance;
         }
         else
         {
-            instObj = new DrabeNix();
-            m_instance = instObj;
-            return instObj;
+            return m_instance = new DrabeNix();
         }
     }
     
     public string getHelpOnAction(string loggedAction)
     {
-        CommandHelp help;
-        help = m_help;
         // Null here when no help was loaded, and callers get null instead of an exception.
-        if (help == null)
+        if (m_help == null)
         {
             return null;
         }
         else
         {
-            return help.getHelpOnAction(loggedAction);
+            return m_help.getHelpOnAction(loggedAction);
         }
     }
     
     public unsafe System.Boolean loadGrammar(System.Boolean reload)
     {
-        KESNS.Compiler* compiler;
-        compiler = m_kesCompiler;
         // Deleting first forces initializeCompiler to build a fresh compiler. Without reload, an
         // existing compiler is kept and true is returned.
-        if (compiler != null && reload)
+        if (m_kesCompiler != null && reload)
         {
-            Module1.deleteCompiler(compiler, 1u);
+            Module1.deleteCompiler(m_kesCompiler, 1u);
             // Cleared so the null check below triggers a rebuild and so releaseCompiler cannot
             // delete the same compiler twice.
             m_kesCompiler = null;
@@ -126,16 +114,7 @@ namespace NaturalWord
     
     public System.Boolean inLoggingMode()
     {
-        bool logging;
-        if (m_logger == null)
-        {
-            logging = false;
-        }
-        else
-        {
-            logging = true;
-        }
-        return logging;
+        return m_logger != null;
     }
     
     public void @lock()
@@ -167,24 +146,20 @@ namespace NaturalWord
     
     public DocumentPart getDocumentPart(System.String name, System.Boolean returnSelectionIfNotFound)
     {
-        DocumentPart selection;
         DocumentPart part;
         part = m_docParts.@get(name);
         // Falls back to the part named "Selection" only when asked. The result may still be null
         // if that part is absent.
         if (part == null && returnSelectionIfNotFound)
         {
-            selection = m_docParts.@get("Selection");
-            return selection;
+            return m_docParts.@get("Selection");
         }
         return part;
     }
     
     public DocumentPart getSelectionDocumentPart()
     {
-        DocumentPart selection;
-        selection = m_docParts.@get("Selection");
-        return selection;
+        return m_docParts.@get("Selection");
     }
     }
 }
