@@ -18,7 +18,7 @@ namespace NaturalWord
         /// <summary>
         /// Returns the part with that name, or null when there is none.
         /// </summary>
-        public DocumentPart @get(String name)
+        public DocumentPart get(String name)
         {
             DocumentPart part;
             if (m_parts.TryGetValue(name, out part))

@@ -119,11 +119,10 @@ namespace NaturalWord
     
     public void @lock()
     {
-        int previous;
         // Spin lock with no owner tracking: any caller may release it, and a second lock() from
         // the same thread waits forever. Exchange returns the old value, so 0 means this call took
         // it.
-        previous = Interlocked.Exchange(ref m_isBusyMutex, 1);
+        int previous = Interlocked.Exchange(ref m_isBusyMutex, 1);
         if (previous != 0)
         {
             do
@@ -146,20 +145,19 @@ namespace NaturalWord
     
     public DocumentPart getDocumentPart(System.String name, System.Boolean returnSelectionIfNotFound)
     {
-        DocumentPart part;
-        part = m_docParts.@get(name);
+        DocumentPart part = m_docParts.get(name);
         // Falls back to the part named "Selection" only when asked. The result may still be null
         // if that part is absent.
         if (part == null && returnSelectionIfNotFound)
         {
-            return m_docParts.@get("Selection");
+            return m_docParts.get("Selection");
         }
         return part;
     }
     
     public DocumentPart getSelectionDocumentPart()
     {
-        return m_docParts.@get("Selection");
+        return m_docParts.get("Selection");
     }
     }
 }
