@@ -1120,7 +1120,6 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static int DoNothing(void* cookie)
 	{
-		GC.KeepAlive(int.MaxValue);
 		return 0;
 	}
 
